@@ -8,6 +8,7 @@ namespace ASP
     using System.Runtime.CompilerServices;
     using System.Web;
     using System.Web.Mvc;
+    using System.Web.Mvc.Html;
     
     using System.Web.Routing;
     

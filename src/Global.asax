@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="WebParaSelritro.global_asax" Language="C#" %>
