@@ -299,7 +299,7 @@ WriteLiteral("</td>\r\n            <td>mmHg</td>\r\n            <td>65% Frecuenc
 "td>\r\n            <td> ");
             
             #line 88 "..\..\Views\Mareos\Create.cshtml"
-            Write(Html.EditorFor(model => model.Frecuencia_Cardiaca_Maxima, new { htmlAttributes = new { @class = "form-control" } }));
+            Write(Html.Editor("C65__Frecuencia_Cartdiaca_Maxima", new { htmlAttributes = new { @class = "form-control" } }));
 
             
             #line default

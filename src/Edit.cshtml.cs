@@ -392,7 +392,7 @@ WriteLiteral("                ");
             #line 101 "..\..\Views\Mareos\Edit.cshtml"
            // Also read-only and script-filled: 65% of the maximum heart rate. For age 40 this is
            // (220 - 40) * 0.65 = 117.
-           Write(Html.TextBoxFor(model => model.C65__Frecuencia_Cartdiaca_Maxima, new { @size = "10", @class = "form-control", @readonly = "" }));
+           Write(Html.TextBox("C65__Frecuencia_Cartdiaca_Maxima", Model.C65__Frecuencia_Cartdiaca_Maxima, new { @size = "10", @class = "form-control", @readonly = "" }));
 
             
             #line default
