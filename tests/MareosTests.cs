@@ -152,14 +152,15 @@ namespace WebParaSelritro.Tests
             return response.Content.ReadAsStringAsync().Result;
         }
 
-        // Posts as the browser does: multipart, with the page's anti-forgery token and the file
-        // field Archivo, empty when no file was chosen.
+        // Posts as the browser does: multipart, with the page's anti-forgery token, fields that the
+        // page holds, and the file field Archivo, empty when no file was chosen.
         private HttpResponseMessage Post(string path, Dictionary<string, string> fields, byte[] archivo)
         {
-            string token = InputValue(Get(path), "__RequestVerificationToken");
-            var form = new MultipartFormDataContent { { new StringContent(token), "__RequestVerificationToken" } };
+            string page = Get(path);
+            var form = new MultipartFormDataContent { { new StringContent(InputValue(page, "__RequestVerificationToken")), "__RequestVerificationToken" } };
             foreach (var field in fields)
             {
+                Assert.Contains(" name=\"" + field.Key + "\"", page);
                 form.Add(new StringContent(field.Value), field.Key);
             }
             form.Add(new ByteArrayContent(archivo ?? new byte[0]), "Archivo", archivo == null ? "\"\"" : "firma.jpg");
