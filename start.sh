@@ -45,6 +45,8 @@ http {
     uwsgi_temp_path $RUN_DIR/uwsgi;
     scgi_temp_path $RUN_DIR/scgi;
     client_max_body_size 10m;
+    # Mono sends text/html without the charset that ASP.NET writes the pages in.
+    charset utf-8;
     server {
         listen 127.0.0.1:$PORT;
         root $WEB_ROOT;

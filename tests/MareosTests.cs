@@ -149,6 +149,7 @@ namespace WebParaSelritro.Tests
         {
             HttpResponseMessage response = client.GetAsync(path).Result;
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal("utf-8", response.Content.Headers.ContentType.CharSet);
             return response.Content.ReadAsStringAsync().Result;
         }
 
