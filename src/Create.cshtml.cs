@@ -61,7 +61,8 @@ namespace ASP
             
             #line 7 "..\..\Views\Mareos\Create.cshtml"
              
-            // This context is created here and used only for the two lookups below.
+            // This context is created here for the two lookups below and the lazy-loaded Empresa, and is
+            // disposed at the end of the page.
             obrivex_form_s_oEntities db = new obrivex_form_s_oEntities();
             // The session must already hold both "InfoGeneral" and "FormSO" before this page
             // renders. If either is absent, the `as` cast yields null and the Id access on the
@@ -623,6 +624,8 @@ Write(Html.ActionLink("Back to List", "Index"));
             #line default
             #line hidden
 WriteLiteral("\r\n</div>\r\n");
+
+            db.Dispose();
         }
     }
 }

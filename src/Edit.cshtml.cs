@@ -51,8 +51,8 @@ namespace ASP
 
             ViewBag.Title = "Editar";
 
-            // The context is created for this render only and used just for the three lookups
-            // below.
+            // The context is created for this render only, used for the three lookups below and
+            // the lazy-loaded Empresa, and disposed at the end of the page.
             WebParaSelritro.Models.obrivex_form_s_oEntities bd = new WebParaSelritro.Models.obrivex_form_s_oEntities();
 
             //buscamos la cabecera del formulario
@@ -1552,6 +1552,7 @@ WriteLiteral(@")) * 1000;
 </script>
 ");
 
+            bd.Dispose();
         }
     }
 }
