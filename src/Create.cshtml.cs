@@ -413,10 +413,7 @@ WriteLiteral(">\r\n");
 WriteLiteral("        ");
             
             #line 127 "..\..\Views\Mareos\Create.cshtml"
-   // The label's CSS class is split across two concatenated string literals. The browser still
-   // receives the single class "control-label col-md-2".
-   Write(Html.LabelFor(model => model.Comentario, htmlAttributes: new { @class = "control-lab" +
-                                                   "el col-md-2" }));
+   Write(Html.LabelFor(model => model.Comentario, htmlAttributes: new { @class = "control-label col-md-2" }));
 
             
             #line default
