@@ -424,8 +424,8 @@ WriteLiteral(">\r\n");
 WriteLiteral("            ");
             
             #line 129 "..\..\Views\Mareos\Create.cshtml"
-       // Comentario is the only field here with a validation message next to it. Errors on the
-       // other inputs are not shown inline.
+       // Comentario and Archivo are the only fields here with a validation message next to them.
+       // Errors on the other inputs are not shown inline.
        Write(Html.TextAreaFor(model => model.Comentario, new { @class = "form-control" }));
 
             
@@ -565,8 +565,8 @@ WriteLiteral(">\r\n");
 WriteLiteral("        ");
             
             #line 244 "..\..\Views\Mareos\Create.cshtml"
-   // This label is not tied to a model property, so it has no for attribute linking it to the file
-   // input below.
+   // This label is not tied to a model property: its for attribute names "Firma:", so it is not
+   // linked to the file input below.
    Write(Html.Label("Firma:", new { @class = "control-label" }));
 
             

@@ -1478,11 +1478,11 @@ WriteLiteral("\r\n</div>\r\n<script>\r\n    //cacular Factor Correccion...\r\n  
             #line hidden
 // The correction factor steps down in five-year bands: under 31 gives 1.00, 31-35 gives 0.99,
 // 36-40 gives 0.94, and so on to 76-80, which gives 0.58. Any age of 81 or more, or one that fails
-// every comparison, gets the string 'FALSO', and calcularFC then multiplies by that string. The
-// heart rates are set right after the factor: maximum = 220 - age and 65% = maximum * 0.65. For
-// age 50 this gives a factor of 0.85, a maximum of 170 and a 65% value of 110.5. In calcularFC,
-// Resultado = VO2Max * factor, rounded to two decimals by scaling by 100. For example, 3.0 L/min *
-// 0.94 = 2.82.
+// every comparison, gets the string 'FALSO', on which eval in calcularFC throws, leaving the
+// results as they were. The heart rates are set right after the factor: maximum = 220 - age and
+// 65% = maximum * 0.65. For age 50 this gives a factor of 0.85, a maximum of 170 and a 65% value
+// of 110.5. In calcularFC, Resultado = VO2Max * factor, rounded to two decimals by scaling by 100.
+// For example, 3.0 L/min * 0.94 = 2.82.
 WriteLiteral(");\r\n    if (edad < 31) {\r\n        document.getElementById(\'Factor_Correccion\').v" +
 "alue = 1.00;\r\n    }\r\n    else if (edad >= 31 && edad < 36) {\r\n        document.getEleme" +
 "ntById(\'Factor_Correccion\').value = 0.99;\r\n    }\r\n    else if (edad >= 36 && edad <" +
